@@ -158,6 +158,69 @@ namespace QuanoNex {
 		[DispId(0x41), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		[return: MarshalAs(UnmanagedType.IDispatch)]
 		public virtual extern object AddItem([MarshalAs(UnmanagedType.IDispatch)] object data, [In] int byType);
+		public virtual extern event _DBYSeisEvents_TraceDBClickEventHandler TraceDBClick;
+		public virtual extern event _DBYSeisEvents_CursorMoveEventHandler CursorMove;
+		public virtual extern event _DBYSeisEvents_TracePickedEventHandler TracePicked;
+		public virtual extern event _DBYSeisEvents_ZoomEventHandler Zoom;
+		public virtual extern event _DBYSeisEvents_EnsembleChangeEventHandler EnsembleChange;
+		public virtual extern event _DBYSeisEvents_EnsembleChangedEventHandler EnsembleChanged;
+		public virtual extern event _DBYSeisEvents_EventChangeEventHandler EventChange;
+		public virtual extern event _DBYSeisEvents_EventMoveEventHandler EventMove;
+		public virtual extern event _DBYSeisEvents_MouseMoveEventHandler MouseMove;
+		public virtual extern event _DBYSeisEvents_HeaderInfoChangedEventHandler HeaderInfoChanged;
+		public virtual extern event _DBYSeisEvents_EventPickedEventHandler EventPicked;
+	}
+
+	/// <summary>
+	/// The control's dispatch interface, which BraneTixClass implements
+	/// </summary>
+	[ComImport, Guid("970FBDFF-D9BB-4597-8B8E-F06F5BF71F81"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), 
+	 TypeLibType(((short)0x1000))]
+	public interface _DBYSeis
+	{
+		[DispId(-552), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		void AboutBox();
+		[DispId(48), SpecialName, MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object get_NextItem([In] int byType);
+		[DispId(63), SpecialName, MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		int get_NumberOfItems([In] int byType);
+		[DispId(0x33), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		bool Open([MarshalAs(UnmanagedType.BStr)] string strFileName);
+		[DispId(0x34), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		bool SaveImage([MarshalAs(UnmanagedType.BStr)] string fileName);
+		[DispId(0x35), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		bool RemoveItem([MarshalAs(UnmanagedType.BStr)] string name, [In] int byType);
+		[DispId(0x36), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		bool Action([In] int Action);
+		[DispId(0x37), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		bool Print();
+		[DispId(0x38), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		bool SaveInterpretation([MarshalAs(UnmanagedType.BStr)] string strDir);
+		[DispId(0x39), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		bool Export([MarshalAs(UnmanagedType.BStr)] string fileName);
+		[DispId(0x3a), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		bool SelectTraces(int startTraceIndex, int numberOfTraces);
+		[DispId(0x3b), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		bool Process(int type, [MarshalAs(UnmanagedType.Struct)] object varType, [MarshalAs(UnmanagedType.Struct)] object varParam);
+		[DispId(60), SpecialName, MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object get_TraceInfo(int index);
+		[DispId(0x3d), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		bool RemoveAllItems(int byType);
+		[DispId(0x3e), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object GetItem([MarshalAs(UnmanagedType.BStr)] string name, [In] int byType);
+		[DispId(0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		bool LoadInterpretation([MarshalAs(UnmanagedType.BStr)] string strDir);
+		[DispId(0x41), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object AddItem([MarshalAs(UnmanagedType.IDispatch)] object data, [In] int byType);
+	}
+
+	[ComImport, Guid("970FBDFF-D9BB-4597-8B8E-F06F5BF71F81"), CoClass(typeof(BraneTixClass))]
+	public interface BraneTix : _DBYSeis, _DBYSeisEvents_Event
+	{
 	}
 
 
@@ -357,6 +420,11 @@ namespace QuanoNex {
 		void set_FitError(int Identifier, double p1);
 	}
 
+	[ComImport, Guid("93497EE3-A2D4-48FC-94F2-B2422BD52978"), CoClass(typeof(CurveClass))]
+	public interface Curve : ICurve
+	{
+	}
+
 	/// <summary>
 	/// Implementation of LogSetting
 	/// </summary>
@@ -420,6 +488,11 @@ namespace QuanoNex {
 		/// <returns>是否成功被调用</returns>
 		[DispId(12), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		bool RemoveAllCurveSettings();
+	}
+
+	[ComImport, Guid("55A14620-F226-4A65-98EB-9C36FD8A9693"), CoClass(typeof(LogSettingClass))]
+	public interface LogSetting : ILogSetting
+	{
 	}
 
 
