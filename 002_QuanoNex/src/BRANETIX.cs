@@ -172,9 +172,11 @@ namespace QuanoNex {
 	}
 
 	/// <summary>
-	/// The control's dispatch interface, which BraneTixClass implements
+	/// The control's dispatch interface, which BraneTixClass implements. It is declared under the
+	/// IID of IDispatch, which the control answers; every call goes through IDispatch::Invoke by
+	/// the DispIds below.
 	/// </summary>
-	[ComImport, Guid("970FBDFF-D9BB-4597-8B8E-F06F5BF71F81"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), 
+	[ComImport, Guid("00020400-0000-0000-C000-000000000046"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), 
 	 TypeLibType(((short)0x1000))]
 	public interface _DBYSeis
 	{
@@ -218,7 +220,7 @@ namespace QuanoNex {
 		object AddItem([MarshalAs(UnmanagedType.IDispatch)] object data, [In] int byType);
 	}
 
-	[ComImport, Guid("970FBDFF-D9BB-4597-8B8E-F06F5BF71F81"), CoClass(typeof(BraneTixClass))]
+	[ComImport, Guid("00020400-0000-0000-C000-000000000046"), CoClass(typeof(BraneTixClass))]
 	public interface BraneTix : _DBYSeis, _DBYSeisEvents_Event
 	{
 	}
