@@ -177,7 +177,7 @@ namespace QuanoNex {
 	/// the DispIds below.
 	/// </summary>
 	[ComImport, Guid("00020400-0000-0000-C000-000000000046"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), 
-	 TypeLibType(((short)0x1000))]
+	 TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	public interface _DBYSeis
 	{
 		[DispId(-552), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -230,7 +230,7 @@ namespace QuanoNex {
 	/// Implementation of ICurve
 	/// </summary>
 	[ComImport, ClassInterface(ClassInterfaceType.None), Guid("61745A75-EED7-4174-AA96-0112185C5ACB"), 
-	 TypeLibType(((short)0x2))]
+	 TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class CurveClass : ICurve, Curve
 	{
 		
@@ -329,7 +329,7 @@ namespace QuanoNex {
 	/// Implementation of _Curve
 	/// </summary>
 	[ComImport, Guid("93497EE3-A2D4-48FC-94F2-B2422BD52978"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), 
-	 TypeLibType(((short)0x1000))]
+	 TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	public interface ICurve
 	{
 		/// <summary>
@@ -431,7 +431,7 @@ namespace QuanoNex {
 	/// Implementation of LogSetting
 	/// </summary>
 	[ComImport, Guid("3EB0483F-EFC0-49E0-BA74-864F8ACB42CB"), 
-	 ClassInterface(ClassInterfaceType.None), TypeLibType(((short)0x2))]
+	 ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class LogSettingClass : ILogSetting, LogSetting
 	{
 		
@@ -464,7 +464,7 @@ namespace QuanoNex {
 	/// Implementation of _LogSetting
 	/// </summary>
 	[ComImport, Guid("55A14620-F226-4A65-98EB-9C36FD8A9693"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), 
-	 TypeLibType(((short)0x1000))]
+	 TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	public interface ILogSetting
 	{
 		/// <summary>
@@ -502,7 +502,7 @@ namespace QuanoNex {
 	/// Implementation of _SegyGather
 	/// </summary>
 	[ComImport, Guid("817066A4-71D0-47CD-AB08-9E6EE4EE67DB"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), 
-	 TypeLibType(((short)0x1000))]
+	 TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	public interface ISegyGather
 	{
 		/// <summary>
@@ -567,7 +567,7 @@ namespace QuanoNex {
 	/// Implementation of _SeisFile
 	/// </summary>
 	[ComImport, Guid("7370DA7A-CC23-41C2-926D-50350BE9CC0A"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), 
-	 TypeLibType(((short)0x1000))]
+	 TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	public interface ISegyFile
 	{
 		/// <summary>

@@ -7,7 +7,7 @@ namespace QuanoNex {
 	/// connection point, and the control calls every advised sink when it raises an event.
 	/// </summary>
 	[ComImport, Guid("90516944-FCC2-4239-BC14-2426B9A32FD5"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), 
-	 TypeLibType(((short)0x1000))]
+	 TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	public interface _DBYSeisEvents
 	{
 		[DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -51,7 +51,7 @@ namespace QuanoNex {
 	/// over the control object when a caller first subscribes.
 	/// </summary>
 	[ComEventInterface(typeof(_DBYSeisEvents), typeof(_DBYSeisEvents_EventProvider)), ComVisible(false), 
-	 TypeLibType(((short)0x10))]
+	 TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface _DBYSeisEvents_Event
 	{
 		event _DBYSeisEvents_TraceDBClickEventHandler TraceDBClick;
