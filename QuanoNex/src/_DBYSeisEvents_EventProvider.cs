@@ -31,11 +31,11 @@ namespace QuanoNex
 		{
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
 			// Interface id of the notification interface the connection point is requested for.
-			System.Guid tempGuid = new System.Guid(new byte[] { 0x44, 0x69, 0x51, 0x90, 0xc2, 0xfc, 0x39, 0x42, 0xbc, 0x14, 0x24, 0x26, 0xb9, 0xa3, 0x2f, 0xd5 });
+			System.Guid tempGuid = typeof(QuanoNex._DBYSeisEvents).GUID;
 
 			m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
 
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tempConnectionPoint;
+			m_ConnectionPoint = tempConnectionPoint;
 			// The list is created only after the connection point is obtained, so remove calls see
 			// a null list until a subscription can exist.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -53,13 +53,11 @@ namespace QuanoNex
 				}
 
 				QuanoNex._DBYSeisEvents_SinkHelper tempSinkHelper = new QuanoNex._DBYSeisEvents_SinkHelper();
-				int tempCookie = 0;
 
 				// Advise comes first. If it throws, no sink is added to the list and nothing needs
 				// undoing. Every call advises a separate sink, so adding the same handler twice
 				// produces two subscriptions and two callbacks per notification.
-				m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-				tempSinkHelper.m_dwCookie = tempCookie;
+				m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
 				tempSinkHelper.m_TraceDBClickDelegate = handler;
 
 				// Only a sink that advised successfully is listed, so every entry holds a valid
@@ -91,7 +89,7 @@ namespace QuanoNex
 							// Delegate equality compares target and method, so an equal delegate
 							// created elsewhere still matches. Only the first match is removed; a
 							// handler added twice needs two removes.
-							if (tempSinkHelper.m_TraceDBClickDelegate.Equals(handler) == true)
+							if (tempSinkHelper.m_TraceDBClickDelegate.Equals(handler))
 							{
 								// The sink leaves the list before Unadvise. If Unadvise throws,
 								// the sink is no longer tracked.
@@ -130,10 +128,8 @@ namespace QuanoNex
 				}
 
 				QuanoNex._DBYSeisEvents_SinkHelper tempSinkHelper = new QuanoNex._DBYSeisEvents_SinkHelper();
-				int tempCookie = 0;
 
-				m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-				tempSinkHelper.m_dwCookie = tempCookie;
+				m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
 				tempSinkHelper.m_CursorMoveDelegate = handler;
 
 				m_aEventSinkHelpers.Add(tempSinkHelper);
@@ -158,7 +154,7 @@ namespace QuanoNex
 
 						if (tempSinkHelper.m_CursorMoveDelegate != null)
 						{
-							if (tempSinkHelper.m_CursorMoveDelegate.Equals(handler) == true)
+							if (tempSinkHelper.m_CursorMoveDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -191,10 +187,8 @@ namespace QuanoNex
 				}
 
 				QuanoNex._DBYSeisEvents_SinkHelper tempSinkHelper = new QuanoNex._DBYSeisEvents_SinkHelper();
-				int tempCookie = 0;
 
-				m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-				tempSinkHelper.m_dwCookie = tempCookie;
+				m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
 				tempSinkHelper.m_TracePickedDelegate = handler;
 
 				m_aEventSinkHelpers.Add(tempSinkHelper);
@@ -218,7 +212,7 @@ namespace QuanoNex
 
 						if (tempSinkHelper.m_TracePickedDelegate != null)
 						{
-							if (tempSinkHelper.m_TracePickedDelegate.Equals(handler) == true)
+							if (tempSinkHelper.m_TracePickedDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -251,10 +245,8 @@ namespace QuanoNex
 				}
 
 				QuanoNex._DBYSeisEvents_SinkHelper tempSinkHelper = new QuanoNex._DBYSeisEvents_SinkHelper();
-				int tempCookie = 0;
 
-				m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-				tempSinkHelper.m_dwCookie = tempCookie;
+				m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
 				tempSinkHelper.m_ZoomDelegate = handler;
 
 				m_aEventSinkHelpers.Add(tempSinkHelper);
@@ -279,7 +271,7 @@ namespace QuanoNex
 
 						if (tempSinkHelper.m_ZoomDelegate != null)
 						{
-							if (tempSinkHelper.m_ZoomDelegate.Equals(handler) == true)
+							if (tempSinkHelper.m_ZoomDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -311,10 +303,8 @@ namespace QuanoNex
 				}
 
 				QuanoNex._DBYSeisEvents_SinkHelper tempSinkHelper = new QuanoNex._DBYSeisEvents_SinkHelper();
-				int tempCookie = 0;
 
-				m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-				tempSinkHelper.m_dwCookie = tempCookie;
+				m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
 				tempSinkHelper.m_EnsembleChangeDelegate = handler;
 
 				m_aEventSinkHelpers.Add(tempSinkHelper);
@@ -339,7 +329,7 @@ namespace QuanoNex
 
 						if (tempSinkHelper.m_EnsembleChangeDelegate != null)
 						{
-							if (tempSinkHelper.m_EnsembleChangeDelegate.Equals(handler) == true)
+							if (tempSinkHelper.m_EnsembleChangeDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -372,10 +362,8 @@ namespace QuanoNex
 				}
 
 				QuanoNex._DBYSeisEvents_SinkHelper tempSinkHelper = new QuanoNex._DBYSeisEvents_SinkHelper();
-				int tempCookie = 0;
 
-				m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-				tempSinkHelper.m_dwCookie = tempCookie;
+				m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
 				tempSinkHelper.m_EnsembleChangedDelegate = handler;
 
 				m_aEventSinkHelpers.Add(tempSinkHelper);
@@ -399,7 +387,7 @@ namespace QuanoNex
 
 						if (tempSinkHelper.m_EnsembleChangedDelegate != null)
 						{
-							if (tempSinkHelper.m_EnsembleChangedDelegate.Equals(handler) == true)
+							if (tempSinkHelper.m_EnsembleChangedDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -431,10 +419,8 @@ namespace QuanoNex
 				}
 
 				QuanoNex._DBYSeisEvents_SinkHelper tempSinkHelper = new QuanoNex._DBYSeisEvents_SinkHelper();
-				int tempCookie = 0;
 
-				m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-				tempSinkHelper.m_dwCookie = tempCookie;
+				m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
 				tempSinkHelper.m_EventChangeDelegate = handler;
 
 				m_aEventSinkHelpers.Add(tempSinkHelper);
@@ -458,7 +444,7 @@ namespace QuanoNex
 
 						if (tempSinkHelper.m_EventChangeDelegate != null)
 						{
-							if (tempSinkHelper.m_EventChangeDelegate.Equals(handler) == true)
+							if (tempSinkHelper.m_EventChangeDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -490,10 +476,8 @@ namespace QuanoNex
 				}
 
 				QuanoNex._DBYSeisEvents_SinkHelper tempSinkHelper = new QuanoNex._DBYSeisEvents_SinkHelper();
-				int tempCookie = 0;
 
-				m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-				tempSinkHelper.m_dwCookie = tempCookie;
+				m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
 				tempSinkHelper.m_EventMoveDelegate = handler;
 
 				m_aEventSinkHelpers.Add(tempSinkHelper);
@@ -518,7 +502,7 @@ namespace QuanoNex
 
 						if (tempSinkHelper.m_EventMoveDelegate != null)
 						{
-							if (tempSinkHelper.m_EventMoveDelegate.Equals(handler) == true)
+							if (tempSinkHelper.m_EventMoveDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -551,10 +535,8 @@ namespace QuanoNex
 				}
 
 				QuanoNex._DBYSeisEvents_SinkHelper tempSinkHelper = new QuanoNex._DBYSeisEvents_SinkHelper();
-				int tempCookie = 0;
 
-				m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-				tempSinkHelper.m_dwCookie = tempCookie;
+				m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
 				tempSinkHelper.m_MouseMoveDelegate = handler;
 
 				m_aEventSinkHelpers.Add(tempSinkHelper);
@@ -578,7 +560,7 @@ namespace QuanoNex
 
 						if (tempSinkHelper.m_MouseMoveDelegate != null)
 						{
-							if (tempSinkHelper.m_MouseMoveDelegate.Equals(handler) == true)
+							if (tempSinkHelper.m_MouseMoveDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -610,10 +592,8 @@ namespace QuanoNex
 				}
 
 				QuanoNex._DBYSeisEvents_SinkHelper tempSinkHelper = new QuanoNex._DBYSeisEvents_SinkHelper();
-				int tempCookie = 0;
 
-				m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-				tempSinkHelper.m_dwCookie = tempCookie;
+				m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
 				tempSinkHelper.m_HeaderInfoChangedDelegate = handler;
 
 				m_aEventSinkHelpers.Add(tempSinkHelper);
@@ -638,7 +618,7 @@ namespace QuanoNex
 
 						if (tempSinkHelper.m_HeaderInfoChangedDelegate != null)
 						{
-							if (tempSinkHelper.m_HeaderInfoChangedDelegate.Equals(handler) == true)
+							if (tempSinkHelper.m_HeaderInfoChangedDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -670,10 +650,8 @@ namespace QuanoNex
 				}
 
 				QuanoNex._DBYSeisEvents_SinkHelper tempSinkHelper = new QuanoNex._DBYSeisEvents_SinkHelper();
-				int tempCookie = 0;
 
-				m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-				tempSinkHelper.m_dwCookie = tempCookie;
+				m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
 				tempSinkHelper.m_EventPickedDelegate = handler;
 
 				m_aEventSinkHelpers.Add(tempSinkHelper);
@@ -697,7 +675,7 @@ namespace QuanoNex
 
 						if (tempSinkHelper.m_EventPickedDelegate != null)
 						{
-							if (tempSinkHelper.m_EventPickedDelegate.Equals(handler) == true)
+							if (tempSinkHelper.m_EventPickedDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
