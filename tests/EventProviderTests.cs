@@ -15,31 +15,31 @@ namespace QuanoNex.Tests
 			// provider asks for that one.
 			_DBYSeisEvents_Event events = new _DBYSeisEvents_EventProvider(control);
 			var calls = new List<object[]>();
-			events.TraceDBClick += (t, i, x) => calls.Add(new object[] { "TraceDBClick", t, i, x });
-			events.CursorMove += (c, t, i, x, px, yt) => calls.Add(new object[] { "CursorMove", c, t, i, x, px, yt });
+			events.TraceDBClick += (t, x, y) => calls.Add(new object[] { "TraceDBClick", t, x, y });
+			events.CursorMove += (pv, t, zt, x, y, a) => calls.Add(new object[] { "CursorMove", pv, t, zt, x, y, a });
 			events.TracePicked += p => calls.Add(new object[] { "TracePicked", p });
 			events.Zoom += () => calls.Add(new object[] { "Zoom" });
-			events.EnsembleChange += (int v, int n, ref short status) => { calls.Add(new object[] { "EnsembleChange", v, n, status }); status = 1; };
-			events.EnsembleChanged += (v, n) => calls.Add(new object[] { "EnsembleChanged", v, n });
-			events.EventChange += f => calls.Add(new object[] { "EventChange", f });
-			events.EventMove += (string f, int t, double time, float x, float y, ref short status) => { calls.Add(new object[] { "EventMove", f, t, time, x, y, status }); status = 2; };
-			events.MouseMove += (x, y, xOld, yOld) => calls.Add(new object[] { "MouseMove", x, y, xOld, yOld });
+			events.EnsembleChange += (int previousID, int newID, ref short cancel) => { calls.Add(new object[] { "EnsembleChange", previousID, newID, cancel }); cancel = 1; };
+			events.EnsembleChanged += (previousID, newID) => calls.Add(new object[] { "EnsembleChanged", previousID, newID });
+			events.EventChange += e => calls.Add(new object[] { "EventChange", e });
+			events.EventMove += (string e, int pk, double sk, float oldVal, float newVal, ref short cancel) => { calls.Add(new object[] { "EventMove", e, pk, sk, oldVal, newVal, cancel }); cancel = 2; };
+			events.MouseMove += (button, shift, x, y) => calls.Add(new object[] { "MouseMove", button, shift, x, y });
 			events.HeaderInfoChanged += t => calls.Add(new object[] { "HeaderInfoChanged", t });
 			events.EventPicked += p => calls.Add(new object[] { "EventPicked", p });
 			Assert.Equal(11, control.Cookies.Distinct().Count());
 
-			short ensembleStatus = 0, moveStatus = 0;
+			short ensembleCancel = 0, moveCancel = 0;
 			control.Raise(sink => sink.TraceDBClick(1, 2f, 3f));
 			control.Raise(sink => sink.CursorMove(1, 2, 3f, 4f, 5f, 6f));
 			control.Raise(sink => sink.TracePicked("trace 7"));
 			control.Raise(sink => sink.Zoom());
-			control.Raise(sink => sink.EnsembleChange(8, 9, ref ensembleStatus));
+			control.Raise(sink => sink.EnsembleChange(8, 9, ref ensembleCancel));
 			control.Raise(sink => sink.EnsembleChanged(10, 11));
-			control.Raise(sink => sink.EventChange("a.prj"));
-			control.Raise(sink => sink.EventMove("b.prj", 12, 13.5, 14f, 15f, ref moveStatus));
+			control.Raise(sink => sink.EventChange("horizon A"));
+			control.Raise(sink => sink.EventMove("horizon B", 12, 13.5, 14f, 15f, ref moveCancel));
 			control.Raise(sink => sink.MouseMove(1, 2, 16, 17));
 			control.Raise(sink => sink.HeaderInfoChanged(18));
-			control.Raise(sink => sink.EventPicked("c.prj"));
+			control.Raise(sink => sink.EventPicked("horizon C"));
 
 			Assert.Equal(new List<object[]> {
 				new object[] { "TraceDBClick", 1, 2f, 3f },
@@ -48,14 +48,14 @@ namespace QuanoNex.Tests
 				new object[] { "Zoom" },
 				new object[] { "EnsembleChange", 8, 9, (short)0 },
 				new object[] { "EnsembleChanged", 10, 11 },
-				new object[] { "EventChange", "a.prj" },
-				new object[] { "EventMove", "b.prj", 12, 13.5, 14f, 15f, (short)0 },
+				new object[] { "EventChange", "horizon A" },
+				new object[] { "EventMove", "horizon B", 12, 13.5, 14f, 15f, (short)0 },
 				new object[] { "MouseMove", (short)1, (short)2, 16, 17 },
 				new object[] { "HeaderInfoChanged", 18 },
-				new object[] { "EventPicked", "c.prj" },
+				new object[] { "EventPicked", "horizon C" },
 			}, calls);
-			Assert.Equal(1, ensembleStatus);
-			Assert.Equal(2, moveStatus);
+			Assert.Equal(1, ensembleCancel);
+			Assert.Equal(2, moveCancel);
 		}
 
 		[Fact]

@@ -11,40 +11,40 @@ namespace QuanoNex {
 	public interface _DBYSeisEvents
 	{
 		[DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		void TraceDBClick(int TraceIndex, float Inline, float Xline);
+		void TraceDBClick(int traceindex, float x, float y);
 		[DispId(2), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		void CursorMove(int CursorIndex, int TraceIndex, float Inline, float Xline, float x, float yt);
+		void CursorMove(int iPVal, int iTrace, float zt, float x, float y, float a);
 		[DispId(3), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		void TracePicked([MarshalAs(UnmanagedType.Struct)] object PickedTrace);
+		void TracePicked([MarshalAs(UnmanagedType.Struct)] object traceindex);
 		[DispId(4), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		void Zoom();
 		[DispId(5), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		void EnsembleChange(int view, int iNdependent, ref short status);
+		void EnsembleChange(int previousID, int newID, ref short cancel);
 		[DispId(6), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		void EnsembleChanged(int view, int iNdependent);
+		void EnsembleChanged(int previousID, int newID);
 		[DispId(7), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		void EventChange([MarshalAs(UnmanagedType.BStr)] string ProjectFile);
+		void EventChange([MarshalAs(UnmanagedType.BStr)] string strEvent);
 		[DispId(8), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		void EventMove([MarshalAs(UnmanagedType.BStr)] string ProjectFile, int TraceIndex, double Time, float PosX, float PosY, ref short status);
+		void EventMove([MarshalAs(UnmanagedType.BStr)] string strEvent, int pkVal, double skVal, float oldVal, float newVal, ref short cancel);
 		[DispId(9), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		void MouseMove(short x, short y, int xOld, int yOld);
+		void MouseMove(short button, short shift, int x, int y);
 		[DispId(10), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		void HeaderInfoChanged(int TraceIndex);
+		void HeaderInfoChanged(int traceID);
 		[DispId(11), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		void EventPicked([MarshalAs(UnmanagedType.BStr)] string Projects);
+		void EventPicked([MarshalAs(UnmanagedType.BStr)] string strEvent);
 	}
 
-	public delegate void _DBYSeisEvents_TraceDBClickEventHandler(int TraceIndex, float Inline, float Xline);
-	public delegate void _DBYSeisEvents_CursorMoveEventHandler(int CursorIndex, int TraceIndex, float Inline, float Xline, float x, float yt);
-	public delegate void _DBYSeisEvents_TracePickedEventHandler(object PickedTrace);
+	public delegate void _DBYSeisEvents_TraceDBClickEventHandler(int traceindex, float x, float y);
+	public delegate void _DBYSeisEvents_CursorMoveEventHandler(int iPVal, int iTrace, float zt, float x, float y, float a);
+	public delegate void _DBYSeisEvents_TracePickedEventHandler(object traceindex);
 	public delegate void _DBYSeisEvents_ZoomEventHandler();
-	public delegate void _DBYSeisEvents_EnsembleChangeEventHandler(int view, int iNdependent, ref short status);
-	public delegate void _DBYSeisEvents_EnsembleChangedEventHandler(int view, int iNdependent);
-	public delegate void _DBYSeisEvents_EventChangeEventHandler(string ProjectFile);
-	public delegate void _DBYSeisEvents_EventMoveEventHandler(string ProjectFile, int TraceIndex, double Time, float PosX, float PosY, ref short status);
-	public delegate void _DBYSeisEvents_MouseMoveEventHandler(short x, short y, int xOld, int yOld);
-	public delegate void _DBYSeisEvents_HeaderInfoChangedEventHandler(int TraceIndex);
-	public delegate void _DBYSeisEvents_EventPickedEventHandler(string Projects);
+	public delegate void _DBYSeisEvents_EnsembleChangeEventHandler(int previousID, int newID, ref short cancel);
+	public delegate void _DBYSeisEvents_EnsembleChangedEventHandler(int previousID, int newID);
+	public delegate void _DBYSeisEvents_EventChangeEventHandler(string strEvent);
+	public delegate void _DBYSeisEvents_EventMoveEventHandler(string strEvent, int pkVal, double skVal, float oldVal, float newVal, ref short cancel);
+	public delegate void _DBYSeisEvents_MouseMoveEventHandler(short button, short shift, int x, int y);
+	public delegate void _DBYSeisEvents_HeaderInfoChangedEventHandler(int traceID);
+	public delegate void _DBYSeisEvents_EventPickedEventHandler(string strEvent);
 
 	/// <summary>
 	/// The control's events as .NET events. The runtime creates a _DBYSeisEvents_EventProvider

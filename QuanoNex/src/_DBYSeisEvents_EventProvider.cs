@@ -291,7 +291,7 @@ namespace QuanoNex
 		}
 
 		/// <summary>
-		/// The handler of this event can write back the ref status the component passes.
+		/// The handler of this event can write back the ref cancel the component passes.
 		/// </summary>
 		public void add_EnsembleChange(QuanoNex._DBYSeisEvents_EnsembleChangeEventHandler handler)
 		{
@@ -464,7 +464,7 @@ namespace QuanoNex
 		}
 
 		/// <summary>
-		/// The handler of this event can write back the ref status the component passes.
+		/// The handler of this event can write back the ref cancel the component passes.
 		/// </summary>
 		public void add_EventMove(QuanoNex._DBYSeisEvents_EventMoveEventHandler handler)
 		{

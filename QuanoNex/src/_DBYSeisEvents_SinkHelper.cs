@@ -16,33 +16,33 @@ namespace QuanoNex
 
 		public QuanoNex._DBYSeisEvents_TraceDBClickEventHandler m_TraceDBClickDelegate;
 
-		public void TraceDBClick(int TraceIndex, float Inline, float Xline)
+		public void TraceDBClick(int traceindex, float x, float y)
 		{
 			// Callbacks whose delegate is unset return without doing anything, because the
 			// component calls every method on every advised sink.
 			if (m_TraceDBClickDelegate != null)
 			{
-				m_TraceDBClickDelegate(TraceIndex, Inline, Xline);
+				m_TraceDBClickDelegate(traceindex, x, y);
 			}
 		}
 
 		public QuanoNex._DBYSeisEvents_CursorMoveEventHandler m_CursorMoveDelegate;
 
-		public void CursorMove(int CursorIndex, int TraceIndex, float Inline, float Xline, float x, float yt)
+		public void CursorMove(int iPVal, int iTrace, float zt, float x, float y, float a)
 		{
 			if (m_CursorMoveDelegate != null)
 			{
-				m_CursorMoveDelegate(CursorIndex, TraceIndex, Inline, Xline, x, yt);
+				m_CursorMoveDelegate(iPVal, iTrace, zt, x, y, a);
 			}
 		}
 
 		public QuanoNex._DBYSeisEvents_TracePickedEventHandler m_TracePickedDelegate;
 
-		public void TracePicked(object PickedTrace)
+		public void TracePicked(object traceindex)
 		{
 			if (m_TracePickedDelegate != null)
 			{
-				m_TracePickedDelegate(PickedTrace);
+				m_TracePickedDelegate(traceindex);
 			}
 		}
 
@@ -59,78 +59,78 @@ namespace QuanoNex
 		public QuanoNex._DBYSeisEvents_EnsembleChangeEventHandler m_EnsembleChangeDelegate;
 
 		/// <summary>
-		/// The status value is passed by reference, so whatever the handler writes into it goes
+		/// The cancel value is passed by reference, so whatever the handler writes into it goes
 		/// back to the component. With no handler, the component's value comes back unchanged.
 		/// </summary>
-		public void EnsembleChange(int view, int iNdependent, ref short status)
+		public void EnsembleChange(int previousID, int newID, ref short cancel)
 		{
 			if (m_EnsembleChangeDelegate != null)
 			{
-				m_EnsembleChangeDelegate(view, iNdependent, ref status);
+				m_EnsembleChangeDelegate(previousID, newID, ref cancel);
 			}
 		}
 
 		public QuanoNex._DBYSeisEvents_EnsembleChangedEventHandler m_EnsembleChangedDelegate;
 
-		public void EnsembleChanged(int view, int iNdependent)
+		public void EnsembleChanged(int previousID, int newID)
 		{
 			if (m_EnsembleChangedDelegate != null)
 			{
-				m_EnsembleChangedDelegate(view, iNdependent);
+				m_EnsembleChangedDelegate(previousID, newID);
 			}
 		}
 
 		public QuanoNex._DBYSeisEvents_EventChangeEventHandler m_EventChangeDelegate;
 
-		public void EventChange(string ProjectFile)
+		public void EventChange(string strEvent)
 		{
 			if (m_EventChangeDelegate != null)
 			{
-				m_EventChangeDelegate(ProjectFile);
+				m_EventChangeDelegate(strEvent);
 			}
 		}
 
 		public QuanoNex._DBYSeisEvents_EventMoveEventHandler m_EventMoveDelegate;
 
 		/// <summary>
-		/// The status value is passed by reference here too, so a handler's change reaches the
+		/// The cancel value is passed by reference here too, so a handler's change reaches the
 		/// component. Without a handler, the value returns as it was sent.
 		/// </summary>
-		public void EventMove(string ProjectFile, int TraceIndex, double Time, float PosX, float PosY, ref short status)
+		public void EventMove(string strEvent, int pkVal, double skVal, float oldVal, float newVal, ref short cancel)
 		{
 			if (m_EventMoveDelegate != null)
 			{
-				m_EventMoveDelegate(ProjectFile, TraceIndex, Time, PosX, PosY, ref status);
+				m_EventMoveDelegate(strEvent, pkVal, skVal, oldVal, newVal, ref cancel);
 			}
 		}
 
 		public QuanoNex._DBYSeisEvents_MouseMoveEventHandler m_MouseMoveDelegate;
 
-		public void MouseMove(short x, short y, int xOld, int yOld)
+		public void MouseMove(short button, short shift, int x, int y)
 		{
 			if (m_MouseMoveDelegate != null)
 			{
-				m_MouseMoveDelegate(x, y, xOld, yOld);
+				m_MouseMoveDelegate(button, shift, x, y);
 			}
 		}
 
 		public QuanoNex._DBYSeisEvents_HeaderInfoChangedEventHandler m_HeaderInfoChangedDelegate;
 
-		public void HeaderInfoChanged(int TraceIndex)
+		public void HeaderInfoChanged(int traceID)
 		{
 			if (m_HeaderInfoChangedDelegate != null)
 			{
-				m_HeaderInfoChangedDelegate(TraceIndex);
+				m_HeaderInfoChangedDelegate(traceID);
 			}
 		}
 
 		public QuanoNex._DBYSeisEvents_EventPickedEventHandler m_EventPickedDelegate;
 
-		public void EventPicked(string Projects)
+		public void EventPicked(string strEvent)
 		{
 			if (m_EventPickedDelegate != null)
 			{
-				m_EventPickedDelegate(Projects);
+				m_EventPickedDelegate(strEvent);
 			}
 		}
 
