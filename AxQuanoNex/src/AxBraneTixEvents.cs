@@ -1,6 +1,3 @@
-using System;
-using System.Runtime.InteropServices;
-
 namespace AxQuanoNex {
 
     public class _DBYSeisEvents_TraceDBClickEvent {

@@ -1,5 +1,4 @@
 namespace QuanoNex {
-	using System;
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 

@@ -1,6 +1,4 @@
 using System;
-using System.Collections;
-using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 
 namespace QuanoNex
