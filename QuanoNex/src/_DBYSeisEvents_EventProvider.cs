@@ -703,8 +703,8 @@ namespace QuanoNex
 
 		public void Dispose()
 		{
-			// The finalizer is suppressed after the cleanup call so the same cleanup does not run
-			// a second time on the finalizer thread.
+			// Finalize() is the provider's own teardown, not a destructor, so the finalizer thread
+			// never runs it, and SuppressFinalize has no finalizer to skip.
 			Finalize();
 			GC.SuppressFinalize(this);
 		}
